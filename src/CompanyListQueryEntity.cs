@@ -9,8 +9,8 @@
 //------------------------------------------------------------------------------
 
 namespace Tallatix.Pro.Persistence.GlobalEntities {
-    using Valvavel.Core.Persistence;
-    using Valvavel.Core.Persistence.Runtime;
+    using Hmg.Core.Persistence;
+    using Hmg.Core.Persistence.Runtime;
     using System;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;

@@ -9,7 +9,7 @@
 //------------------------------------------------------------------------------
 
 namespace Tallatix.Pro.Persistence.GlobalEntities {
-    using Valvavel.Core.Persistence;
+    using Hmg.Core.Persistence;
     using System;
     using System.CodeDom.Compiler;
     

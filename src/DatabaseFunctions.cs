@@ -1,7 +1,7 @@
 using System;
 using System.Data.Common;
-using Valvavel.Core.Persistence;
-using Valvavel.Core.Persistence.Runtime;
+using Hmg.Core.Persistence;
+using Hmg.Core.Persistence.Runtime;
 using VALVAVEL.Core.Diagnostics.LoggingV4;
 using Tallatix.Common.Exceptions.Presentation;
 

@@ -1,6 +1,6 @@
-using Valvavel.Core.Persistence;
-using Valvavel.Core.Persistence.Configuration;
-using Valvavel.Core.Persistence.Runtime;
+using Hmg.Core.Persistence;
+using Hmg.Core.Persistence.Configuration;
+using Hmg.Core.Persistence.Runtime;
 using System;
 using System.Collections.Generic;
 using ProSqlScripts = Tallatix.Pro.Persistence.GlobalEntities.KeyGeneratorActions;
