@@ -91,3 +91,11 @@ CREATE TABLE Employee (
 CREATE TABLE ServerPath (
   ServerPath TEXT
 );
+
+-- The last key handed out for each table and primary key column (GetId).
+CREATE TABLE TableKey (
+  TableName TEXT NOT NULL,
+  KeyName TEXT NOT NULL,
+  LastKey INTEGER NOT NULL,
+  PRIMARY KEY (TableName, KeyName)
+);
