@@ -83,7 +83,7 @@ namespace Hmg.Core.Persistence {
   }
 
   /// <summary>A query entity's IData over one row: each getter reads the column of its name.</summary>
-  public class RowData : DispatchProxy {
+  internal class RowData : DispatchProxy {
     private IDictionary<string, object> _row;
 
     internal static IQueryEntityData Create(Type dataType, IDictionary<string, object> row) {
