@@ -19,8 +19,7 @@ namespace Tallatix.Pro.Persistence.GlobalEntities.Tests {
 
     [Fact]
     public void CompanyLockIsSetLoadedAndDisabled() {
-      SetLoadAndDisable(CompanyLock.Create, QueryCompanyLock.LoadLocksHandler, QueryCompanyLock.LoadLastLock,
-        QueryCompanyLock.UserLocksHandler, CompanyLock.Disable);
+      SetLoadAndDisable(_create, _loadLocks, _loadLast, _userLocks, _disable);
     }
 
     [Fact]
