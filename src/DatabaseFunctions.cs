@@ -1,5 +1,6 @@
 using System;
 using System.Data.Common;
+using System.Linq;
 using Hmg.Core.Persistence;
 using Hmg.Core.Persistence.Runtime;
 using VALVAVEL.Core.Diagnostics.LoggingV4;
@@ -112,7 +113,7 @@ namespace Tallatix.Pro.Persistence.GlobalEntities
           // for each database in the database list 
           for (var id = GetNextDatabaseId(null); id != null; id = GetNextDatabaseId(id)) {
             // if the logical database name of the currently examined database equals the databasename we are looking for, then we found a running database
-            if (string.Compare(DatabaseNameFromIdQueryEntity.LoadEntitiesGetNameFromId(id)[0].Name, dbname, true) == 0) {
+            if (string.Compare(DatabaseNameFromIdQueryEntity.LoadEntitiesGetNameFromId(id).FirstOrDefault()?.Name, dbname, true) == 0) {
               isRunning = true;
               break;
             }

@@ -145,7 +145,7 @@ namespace Tallatix.Pro.Persistence.GlobalEntities {
             private static global::Hmg.Core.Persistence.IFieldInfo _strasse = new global::Hmg.Core.Persistence.FieldInfo(typeof (EmployeesForUserQueryEntity), "Strasse");
             private static global::Hmg.Core.Persistence.IFieldInfo _hNr = new global::Hmg.Core.Persistence.FieldInfo(typeof (EmployeesForUserQueryEntity), "HNr");
             private static global::Hmg.Core.Persistence.IFieldInfo _plz = new global::Hmg.Core.Persistence.FieldInfo(typeof (EmployeesForUserQueryEntity), "Plz");
-            private static global::Hmg.Core.Persistence.IFieldInfo _ort = new global::Hmg.Core.Persistence.FieldInfo(typeof (EmployeesForUserQueryEntity), "Ort ");
+            private static global::Hmg.Core.Persistence.IFieldInfo _ort = new global::Hmg.Core.Persistence.FieldInfo(typeof (EmployeesForUserQueryEntity), "Ort");
             private static global::Hmg.Core.Persistence.IFieldInfo[] _all = new global::Hmg.Core.Persistence.IFieldInfo[] {
                 _iD, 
                 _name, 
