@@ -55,14 +55,14 @@ namespace Tallatix.Pro.Persistence.GlobalEntities
       using (new EntityContextScope(context)) {
         var autostopState = autostop ? "ON" : "OFF";
         var provider = context.GetProviderInstance("Global");
-        var Sqlcmd = provider.NewCommand();
+        var sqlCommand = provider.NewCommand();
         // The file path goes in a single-quoted literal and the name as a quoted identifier, so
         // both are escaped before formatting; autostop maps to ON or OFF.
-        Sqlcmd.CommandText = string.Format("Start Database '{0}' AS {1} AUTOSTOP {2}", EscapeLiteral(dbfile), QuoteIdentifier(dbname), autostopState);
-        _log.Trace(Sqlcmd.CommandText);
+        sqlCommand.CommandText = string.Format("Start Database '{0}' AS {1} AUTOSTOP {2}", EscapeLiteral(dbfile), QuoteIdentifier(dbname), autostopState);
+        _log.Trace(sqlCommand.CommandText);
 
         try {
-          Sqlcmd.ExecuteNonQuery();
+          sqlCommand.ExecuteNonQuery();
         } catch (Exception e) {
           // Only the connection string with its password masked is logged.
           _log.Error(e, "Unable to start database; Connection: {0}", HidePassword(((DatabaseProvider)provider).ConnectionString));
