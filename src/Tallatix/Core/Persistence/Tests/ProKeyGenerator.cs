@@ -3,7 +3,7 @@ using Hmg.Core.Persistence.Configuration;
 using Hmg.Core.Persistence.Runtime;
 using System;
 using System.Collections.Generic;
-using ProSqlScripts = Tallatix.Pro.Persistence.GlobalEntities.KeyGeneratorActions;
+using Tallatix.Pro.Persistence.GlobalEntities;
 
 namespace Tallatix.Core.Persistence.Tests
 {
@@ -49,7 +49,7 @@ namespace Tallatix.Core.Persistence.Tests
       // Brackets are stripped so the key action sees the bare table name, e.g. "[Company]" becomes
       // "Company"; only the first primary key column is used, so composite keys get a key for
       // their first column only.
-      return ProSqlScripts.GetId(
+      return KeyGeneratorActions.GetId(
         tableName.TrimStart('[').TrimEnd(']'),
         primaryKeyList[0].Column);
     }
