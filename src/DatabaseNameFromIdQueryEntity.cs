@@ -11,7 +11,7 @@ namespace Tallatix.Pro.Persistence.GlobalEntities {
         #region constructors
 
 
-        private DatabaseNameFromIdQueryEntity() : this((global::Hmg.Core.Persistence.IEntityContext) null) {
+        private DatabaseNameFromIdQueryEntity() : this(null) {
         }
 
         private DatabaseNameFromIdQueryEntity(global::Hmg.Core.Persistence.IEntityContext context) {

@@ -11,7 +11,7 @@ namespace Tallatix.Pro.Persistence.GlobalEntities {
         #region constructors
 
 
-        private EmployeesForUserQueryEntity() : this((global::Hmg.Core.Persistence.IEntityContext) null) {
+        private EmployeesForUserQueryEntity() : this(null) {
         }
 
         private EmployeesForUserQueryEntity(global::Hmg.Core.Persistence.IEntityContext context) {
